@@ -22,7 +22,7 @@ namespace VeniceNet
 			if(prop == null) { 
 				return 3; // no property found with that name
 			}
-			value = (String)prop.GetValue(control);
+			value = prop.GetValue(control)?.ToString();
 			return 1;
 		}
 		

@@ -5,14 +5,14 @@ using Xunit;
 public class VeniceTests
 {
 	[Fact]
-	public void GetPropertyReadsText()
+	public void GetPropertyReadsValueAsText()
 	{
-		int hwnd = new Button { Text = "OK" }.Handle.ToInt32();
+		int hwnd = new Button().Handle.ToInt32();
 		string value = null;
-		Assert.Equal(1, new Venice().GetProperty(hwnd, "Text", ref value));
-		Assert.Equal("OK", value);
-		Assert.Equal(3, new Venice().GetProperty(hwnd, "text", ref value));
-		Assert.Equal(2, new Venice().GetProperty(0, "Text", ref value));
+		Assert.Equal(1, new Venice().GetProperty(hwnd, "Width", ref value));
+		Assert.Equal("75", value);
+		Assert.Equal(3, new Venice().GetProperty(hwnd, "width", ref value));
+		Assert.Equal(2, new Venice().GetProperty(0, "Width", ref value));
 	}
 
 	[Fact]
